@@ -7,19 +7,19 @@ namespace TKalkulator4
     public class TKalkulator3_1 : TKalkulator_3
     {
 		/// <summary>
-		/// The 40 below repeats this size by hand.
+		/// Size of the history: four values for each of ten results.
 		/// </summary>
 		private const int rozmiar = 40;
 		private double[] historia;
 		private int indeks;
 		public TKalkulator3_1() : base(1.0, 1.0, '+')
 		{
-			this.historia = new double[40];
+			this.historia = new double[rozmiar];
 			this.indeks = 0;
 		}
 		public TKalkulator3_1(double a, double b, [MarshalAs(UnmanagedType.U2)] char c) : base(a, b, c)
 		{
-			this.historia = new double[40];
+			this.historia = new double[rozmiar];
 			this.indeks = 0;
 		}
 		public override int wyniki
