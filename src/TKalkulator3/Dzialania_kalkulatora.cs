@@ -24,17 +24,17 @@ namespace TKalkulator4.TKalkulator3
             }
 		}
         private static string[] komunikat;
-		private TKalkulator_3 dy;
+		private TKalkulator_3 _kalkulator;
 		public TKalkulator_3 kalkulator
 		{
 			get
 			{
-				TKalkulator_3 value = this.dy;
+				TKalkulator_3 value = this._kalkulator;
 				return value;
 			}
 			set
 			{
-				this.dy = value;
+				this._kalkulator = value;
 			}
 		}
 		public Dzialania_kalkulatora(TKalkulator_3 kalkulator_)
