@@ -29,8 +29,7 @@ namespace TKalkulator4
 				int num = base.wyniki;
 				// Each result stores four values (arg1, operator code, arg2, result), so 40 slots
 				// hold ten results; after that, history stops growing.
-				bool flag = this.indeks < this.historia.Length;
-				if(flag)
+				if (this.indeks < this.historia.Length)
 					{
 						this.historia[this.indeks] = base.arg1;
 						this.indeks++;

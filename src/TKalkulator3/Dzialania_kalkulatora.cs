@@ -52,8 +52,7 @@ namespace TKalkulator4.TKalkulator3
 		{
 			// Only one of info1, info2 and info3 writes info for a given poprawna value (1, 2 or
 			// 3).
-			bool flag = this.kalkulator.poprawna == 1;
-			if (flag)
+			if (this.kalkulator.poprawna == 1)
 			{
 				this.kalkulator.info = string.Concat(new object[]
 				{
@@ -69,16 +68,14 @@ namespace TKalkulator4.TKalkulator3
 		}
 		public void info2([MarshalAs(UnmanagedType.U2)] char oper_)
 		{
-			bool flag = this.kalkulator.poprawna == 2;
-			if (flag)
+			if (this.kalkulator.poprawna == 2)
 			{
 				this.kalkulator.info = "Niepoprawny operator: " + this.kalkulator.oper;
 			}
 		}
 		public void info3([MarshalAs(UnmanagedType.U2)] char oper_)
 		{
-			bool flag = this.kalkulator.poprawna == 3;
-			if (flag)
+			if (this.kalkulator.poprawna == 3)
 			{
 				this.kalkulator.info = "Dzielenie przez zero";
 			}
