@@ -46,7 +46,7 @@ namespace TKalkulator4.TKalkulator3
 			// Setting the operator and then reading wyniki runs the calculation; the returned code
 			// is discarded and the work happens as a side effect of the getter.
 			this.kalkulator.oper = oper_;
-			int num = this.kalkulator.wyniki;
+			_ = this.kalkulator.wyniki;
 		}
 		public void info1([MarshalAs(UnmanagedType.U2)] char oper_)
 		{
